@@ -487,9 +487,9 @@ namespace RestorantProgram
         }
 
         /// <summary>
-        /// Prints each selected out-for-delivery order through one shared edit form. Unlike the
-        /// other handlers it passes column 0, not column 10, as the order id, and it has no
-        /// try/catch, so a failure here is not caught on this form.
+        /// Prints each selected out-for-delivery order through one shared edit form, passing the
+        /// order id from column 10 as the other handlers do. It has no try/catch, so a failure
+        /// here is not caught on this form.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
@@ -499,7 +499,7 @@ namespace RestorantProgram
             foreach (DataGridViewRow thisRow in dgInTawseel.SelectedRows)
             {
                 int r = thisRow.Index;
-                string id_talab = dgInTawseel.Rows[r].Cells[0].Value.ToString();
+                string id_talab = dgInTawseel.Rows[r].Cells[10].Value.ToString();
                 fr2.printMe(id_talab);
                 count++;
             }
