@@ -50,24 +50,18 @@ namespace RestorantProgram.Tests
 
         protected static void Exec(string sql, params object[] values)
         {
+            Scalar(sql, values);
+        }
+
+        /// <summary>Runs the SQL on the test's database, made from the schema where it is missing yet.</summary>
+        protected static string Scalar(string sql, params object[] values)
+        {
             bool created = !File.Exists("data/data.mdb");
             using (SqliteConnection con = new SqliteConnection("Data Source=data/data.mdb"))
             {
                 con.Open();
                 if (created)
                     new SqliteCommand(File.ReadAllText("data/schema.sql"), con).ExecuteNonQuery();
-                SqliteCommand cmd = new SqliteCommand(sql, con);
-                foreach (object value in values)
-                    cmd.Parameters.Add(new SqliteParameter { Value = value });
-                cmd.ExecuteNonQuery();
-            }
-        }
-
-        protected static string Scalar(string sql, params object[] values)
-        {
-            using (SqliteConnection con = new SqliteConnection("Data Source=data/data.mdb"))
-            {
-                con.Open();
                 SqliteCommand cmd = new SqliteCommand(sql, con);
                 foreach (object value in values)
                     cmd.Parameters.Add(new SqliteParameter { Value = value });
