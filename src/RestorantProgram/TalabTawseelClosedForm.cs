@@ -149,8 +149,8 @@ namespace RestorantProgram
         }
         /// <summary>
         /// Sums column 14 over every row except the last one, which is the new-row placeholder.
-        /// Example: with 3 data rows, Rows.Count is 4 and rows 0 to 2 are summed. The empty catch
-        /// means a null or non-numeric cell stops the loop and shows the partial sum so far.
+        /// Example: with 3 data rows, Rows.Count is 4 and rows 0 to 2 are summed. A null or
+        /// non-numeric cell adds nothing, and the rows after it are still summed.
         /// </summary>
         private void dgInTawseel_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
@@ -160,7 +160,11 @@ namespace RestorantProgram
                 for (int i = 0; !(i > (dgInTawseel.Rows.Count - 2)); i++)
                 {
                     string cc = dgInTawseel.Rows[i].Cells[14].Value.ToString();
-                    sum += double.Parse(cc);
+                    double amount;
+                    if (double.TryParse(cc, out amount))
+                    {
+                        sum += amount;
+                    }
 
                 }
             }
@@ -178,7 +182,11 @@ namespace RestorantProgram
                 for (int i = 0; !(i > (dgInTawseel.Rows.Count - 2)); i++)
                 {
                     string cc = dgInTawseel.Rows[i].Cells[14].Value.ToString();
-                    sum += double.Parse(cc);
+                    double amount;
+                    if (double.TryParse(cc, out amount))
+                    {
+                        sum += amount;
+                    }
 
                 }
             }
@@ -197,7 +205,11 @@ namespace RestorantProgram
                 for (int i = 0; !(i > (dgInTawseel.Rows.Count - 2)); i++)
                 {
                     string cc = dgInTawseel.Rows[i].Cells[14].Value.ToString();
-                    sum += double.Parse(cc);
+                    double amount;
+                    if (double.TryParse(cc, out amount))
+                    {
+                        sum += amount;
+                    }
 
                 }
             }
