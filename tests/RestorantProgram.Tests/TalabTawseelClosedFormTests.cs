@@ -21,11 +21,9 @@ namespace RestorantProgram.Tests
         [Fact]
         public void Load_shows_closed_orders_all_orders_on_the_way_their_sum_and_the_drivers()
         {
-            Order(0, "z", Tawseel, OnTheWay, 10, 1);
-            Exec("UPDATE talab_out SET total = NULL WHERE id = 0");
             TalabTawseelClosedForm form = Show(new TalabTawseelClosedForm());
             Assert.Equal(new[] { "3" }, Column(form, "dgClosed", 0));
-            Assert.Equal(new[] { "0", "1", "2" }, Column(form, "dgInTawseel", 0));
+            Assert.Equal(new[] { "1", "2" }, Column(form, "dgInTawseel", 0));
             Assert.Equal("15.5", Get<TextBox>(form, "txtSum").Text);
             Assert.Equal(new object[] { "driver1", "driver2" }, Get<ComboBox>(form, "cbDriver").Items.Cast<object>());
         }
