@@ -38,57 +38,57 @@ namespace RestorantProgram {
                 // Clearing first keeps repeated clicks from appending duplicate rows. After this,
                 // rowIndex always points at the row just added.
                 this.dgTotal.Rows.Clear();
-                int index = 0;
-                double num3 = 0.0;
-                double num5 = 0.0;
+                int boxId = 0;
+                double sent = 0.0;
+                double received = 0.0;
                 this.cmd = new OleDbCommand("Select* from boxs ", this.con);
-                double num2 = 0.0;
+                double total = 0.0;
                 this.con.Open();
                 int rowIndex = 0;
                 this.dr = this.cmd.ExecuteReader();
                 if (this.dr.HasRows) {
                     while (this.dr.Read()) {
                         // Reset for each box so one box's sums never carry into the next.
-                        num3 = 0.0;
-                        num5 = 0.0;
+                        sent = 0.0;
+                        received = 0.0;
                         this.dgTotal.Rows.Add();
                         this.dgTotal.Rows[rowIndex].Cells[0].Value = this.dr.GetValue(0).ToString();
                         // Column 3 of boxs is the key used in every lookup below. A non-integer
                         // value throws, and the rows added so far stay in the grid.
-                        index = int.Parse(this.dr.GetValue(3).ToString());
-                        string cmdText = "SELECT SUM (mony)  FROM [addmoney] WHERE  [idfrom ]= ? ";
-                        OleDbCommand command = new OleDbCommand(cmdText, this.con);
+                        boxId = int.Parse(this.dr.GetValue(3).ToString());
+                        string sentSql = "SELECT SUM (mony)  FROM [addmoney] WHERE  [idfrom ]= ? ";
+                        OleDbCommand command = new OleDbCommand(sentSql, this.con);
                         // OLE DB binds parameters by position, so the name is ignored and only the
                         // single ? matters.
-                        command.Parameters.AddWithValue("@id", index);
-                        object obj2 = command.ExecuteScalar();
+                        command.Parameters.AddWithValue("@id", boxId);
+                        object sentSum = command.ExecuteScalar();
                         // SUM over no rows gives DBNull, which converts to an empty string. Such a
                         // box keeps 0 here.
-                        if (Convert.ToString(obj2) != "") {
-                            num3 = double.Parse(Convert.ToString(obj2));
+                        if (Convert.ToString(sentSum) != "") {
+                            sent = double.Parse(Convert.ToString(sentSum));
                         }
-                        string str2 = "SELECT SUM (amount)  FROM [masroofat] WHERE  [idbox ]= ? ";
-                        OleDbCommand command2 = new OleDbCommand(str2, this.con);
-                        command2.Parameters.AddWithValue("@id", index);
-                        object obj3 = command2.ExecuteScalar();
-                        if (Convert.ToString(obj3) != "") {
+                        string expensesSql = "SELECT SUM (amount)  FROM [masroofat] WHERE  [idbox ]= ? ";
+                        OleDbCommand command2 = new OleDbCommand(expensesSql, this.con);
+                        command2.Parameters.AddWithValue("@id", boxId);
+                        object expensesSum = command2.ExecuteScalar();
+                        if (Convert.ToString(expensesSum) != "") {
                             // Expenses are added to the outgoing amount, so they reduce the
                             // balance the same way transfers out do.
-                            num3 += double.Parse(Convert.ToString(obj3));
+                            sent += double.Parse(Convert.ToString(expensesSum));
                         }
-                        string str3 = "SELECT SUM (mony) FROM [addmoney] WHERE  [idto ]= ? ";
-                        OleDbCommand command3 = new OleDbCommand(str3, this.con);
-                        command3.Parameters.AddWithValue("@id", index);
-                        object obj4 = command3.ExecuteScalar();
-                        if (Convert.ToString(obj4) != "") {
-                            num5 = double.Parse(Convert.ToString(obj4));
+                        string receivedSql = "SELECT SUM (mony) FROM [addmoney] WHERE  [idto ]= ? ";
+                        OleDbCommand command3 = new OleDbCommand(receivedSql, this.con);
+                        command3.Parameters.AddWithValue("@id", boxId);
+                        object receivedSum = command3.ExecuteScalar();
+                        if (Convert.ToString(receivedSum) != "") {
+                            received = double.Parse(Convert.ToString(receivedSum));
                         }
-                        this.dgTotal.Rows[rowIndex].Cells[1].Value = (num5 - num3).ToString();
-                        num2 = (num2 + num5) - num3;
+                        this.dgTotal.Rows[rowIndex].Cells[1].Value = (received - sent).ToString();
+                        total = (total + received) - sent;
                         rowIndex++;
                     }
                 }
-                this.txtTotal.Text = num2.ToString();
+                this.txtTotal.Text = total.ToString();
             }
             catch (Exception exception) {
                 // On any failure the grand total is left at its previous value.

@@ -39,48 +39,48 @@ namespace RestorantProgram {
                 // Clearing first keeps repeated clicks from duplicating rows, and rowIndex stays
                 // aligned with the row just added.
                 this.dgTotal.Rows.Clear();
-                int index = 0;
-                double num3 = 0.0;
-                double num4 = 0.0;
+                int companyId = 0;
+                double invoices = 0.0;
+                double payments = 0.0;
                 this.cmd = new OleDbCommand("Select* from companys ", this.con);
-                double num2 = 0.0;
+                double total = 0.0;
                 this.con.Open();
                 int rowIndex = 0;
                 this.dr = this.cmd.ExecuteReader();
                 if (this.dr.HasRows) {
                     while (this.dr.Read()) {
                         // Reset for each company so sums never leak from the previous row.
-                        num3 = 0.0;
-                        num4 = 0.0;
+                        invoices = 0.0;
+                        payments = 0.0;
                         this.dgTotal.Rows.Add();
                         this.dgTotal.Rows[rowIndex].Cells[0].Value = this.dr.GetValue(0).ToString();
                         // Column 3 of companys is the id matched against idshareka. A non-integer
                         // value throws into the catch below.
-                        index = int.Parse(this.dr.GetValue(3).ToString());
-                        string cmdText = "SELECT SUM (total)  FROM [incom_fatora] WHERE  [idshareka ]= ? ";
-                        OleDbCommand command = new OleDbCommand(cmdText, this.con);
-                        command.Parameters.AddWithValue("@id", index);
-                        object obj2 = command.ExecuteScalar();
+                        companyId = int.Parse(this.dr.GetValue(3).ToString());
+                        string invoicesSql = "SELECT SUM (total)  FROM [incom_fatora] WHERE  [idshareka ]= ? ";
+                        OleDbCommand command = new OleDbCommand(invoicesSql, this.con);
+                        command.Parameters.AddWithValue("@id", companyId);
+                        object invoicesSum = command.ExecuteScalar();
                         // A company with no invoices gets DBNull from SUM, which converts to an
                         // empty string and leaves 0. The payments check below works the same way.
-                        if (Convert.ToString(obj2) != "") {
-                            num3 = double.Parse(Convert.ToString(obj2));
+                        if (Convert.ToString(invoicesSum) != "") {
+                            invoices = double.Parse(Convert.ToString(invoicesSum));
                         }
-                        string str2 = "SELECT SUM (total) FROM [sanad_sharekat] WHERE  [idshareka ]= ? ";
-                        OleDbCommand command2 = new OleDbCommand(str2, this.con);
-                        command2.Parameters.AddWithValue("@id", index);
-                        object obj3 = command2.ExecuteScalar();
-                        if (Convert.ToString(obj3) != "") {
-                            num4 = double.Parse(Convert.ToString(obj3));
+                        string paymentsSql = "SELECT SUM (total) FROM [sanad_sharekat] WHERE  [idshareka ]= ? ";
+                        OleDbCommand command2 = new OleDbCommand(paymentsSql, this.con);
+                        command2.Parameters.AddWithValue("@id", companyId);
+                        object paymentsSum = command2.ExecuteScalar();
+                        if (Convert.ToString(paymentsSum) != "") {
+                            payments = double.Parse(Convert.ToString(paymentsSum));
                         }
-                        this.dgTotal.Rows[rowIndex].Cells[1].Value = (num3 - num4).ToString();
+                        this.dgTotal.Rows[rowIndex].Cells[1].Value = (invoices - payments).ToString();
                         // The grand total adds the same difference shown in the row, so it always
                         // equals the sum of the grid's second column.
-                        num2 = (num2 + num3) - num4;
+                        total = (total + invoices) - payments;
                         rowIndex++;
                     }
                 }
-                this.txtTotal.Text = num2.ToString();
+                this.txtTotal.Text = total.ToString();
             }
             catch (Exception exception) {
                 MessageBox.Show("Failed due to" + exception.Message);
