@@ -67,16 +67,16 @@ namespace RestorantProgram
                 // as the driver id. A non-numeric or empty value makes Parse throw, and the grid
                 // keeps its old rows.
                 cbDriver2.SelectedIndex = cbDriver.SelectedIndex;
-                Int32 sum = -1;
+                Int32 driverId = -1;
                 con.Open();
-                sum = Int32.Parse(cbDriver2.Text);
-                OleDbDataAdapter cmd2 = new OleDbDataAdapter("Select * from talab_out where hala='قيد التوصيل' and driver='توصيل' and id_deliver=" + sum + " order by driver,id", con);
+                driverId = Int32.Parse(cbDriver2.Text);
+                OleDbDataAdapter da2 = new OleDbDataAdapter("Select * from talab_out where hala='قيد التوصيل' and driver='توصيل' and id_deliver=" + driverId + " order by driver,id", con);
                 DataTable dt2 = new DataTable();
-                cmd2.Fill(dt2);
+                da2.Fill(dt2);
                 dgInTawseel.DataSource = dt2;
                 // Hides columns 0 through 13, then shows only the ones the user needs. Column 14
                 // is never hidden, and it is the amount column that the totals read.
-                for (int i = 0; !(i > 13); i++)
+                for (int i = 0; i <= 13; i++)
                 {
                     dgInTawseel.Columns[i].Visible = false;
                 }
@@ -111,7 +111,7 @@ namespace RestorantProgram
                 DataTable dt = new DataTable();
                 da.Fill(dt);
                 dgClosed.DataSource = dt;
-                for (int i = 0; !(i > 13); i++)
+                for (int i = 0; i <= 13; i++)
                 {
                     dgClosed.Columns[i].Visible = false;
                 }
@@ -122,11 +122,11 @@ namespace RestorantProgram
                 dgClosed.Columns[6].Visible = true;
                 // There is no driver filter here, unlike fill_data_cb. This is the list shown
                 // while chkAll is checked.
-                OleDbDataAdapter cmd = new OleDbDataAdapter("Select * from talab_out where hala='قيد التوصيل' and driver='توصيل' order by driver,id", con);
+                OleDbDataAdapter da2 = new OleDbDataAdapter("Select * from talab_out where hala='قيد التوصيل' and driver='توصيل' order by driver,id", con);
                 DataTable dt2 = new DataTable();
-                cmd.Fill(dt2);
+                da2.Fill(dt2);
                 dgInTawseel.DataSource = dt2;
-                for (int i = 0; !(i > 13); i++)
+                for (int i = 0; i <= 13; i++)
                 {
                     dgInTawseel.Columns[i].Visible = false;
                 }
@@ -157,11 +157,11 @@ namespace RestorantProgram
             double sum = 0;
             try
             {
-                for (int i = 0; !(i > (dgInTawseel.Rows.Count - 2)); i++)
+                for (int i = 0; i <= dgInTawseel.Rows.Count - 2; i++)
                 {
-                    string cc = dgInTawseel.Rows[i].Cells[14].Value.ToString();
+                    string amountText = dgInTawseel.Rows[i].Cells[14].Value.ToString();
                     double amount;
-                    if (double.TryParse(cc, out amount))
+                    if (double.TryParse(amountText, out amount))
                     {
                         sum += amount;
                     }
@@ -179,11 +179,11 @@ namespace RestorantProgram
             double sum = 0;
             try
             {
-                for (int i = 0; !(i > (dgInTawseel.Rows.Count - 2)); i++)
+                for (int i = 0; i <= dgInTawseel.Rows.Count - 2; i++)
                 {
-                    string cc = dgInTawseel.Rows[i].Cells[14].Value.ToString();
+                    string amountText = dgInTawseel.Rows[i].Cells[14].Value.ToString();
                     double amount;
-                    if (double.TryParse(cc, out amount))
+                    if (double.TryParse(amountText, out amount))
                     {
                         sum += amount;
                     }
@@ -202,11 +202,11 @@ namespace RestorantProgram
             double sum = 0;
             try
             {
-                for (int i = 0; !(i > (dgInTawseel.Rows.Count - 2)); i++)
+                for (int i = 0; i <= dgInTawseel.Rows.Count - 2; i++)
                 {
-                    string cc = dgInTawseel.Rows[i].Cells[14].Value.ToString();
+                    string amountText = dgInTawseel.Rows[i].Cells[14].Value.ToString();
                     double amount;
-                    if (double.TryParse(cc, out amount))
+                    if (double.TryParse(amountText, out amount))
                     {
                         sum += amount;
                     }
@@ -230,16 +230,16 @@ namespace RestorantProgram
             // orders.
             chkAll.Checked = false;
             cbDriver2.SelectedIndex = cbDriver.SelectedIndex;
-            Int32 sum = -1;
+            Int32 driverId = -1;
             try
             {
                 con.Open();
-                sum = Int32.Parse(cbDriver2.Text);
-                OleDbDataAdapter cmd = new OleDbDataAdapter("Select * from talab_out where hala='قيد التوصيل' and driver='توصيل' and id_deliver=" + sum + " order by driver,id", con);
+                driverId = Int32.Parse(cbDriver2.Text);
+                OleDbDataAdapter da2 = new OleDbDataAdapter("Select * from talab_out where hala='قيد التوصيل' and driver='توصيل' and id_deliver=" + driverId + " order by driver,id", con);
                 DataTable dt2 = new DataTable();
-                cmd.Fill(dt2);
+                da2.Fill(dt2);
                 dgInTawseel.DataSource = dt2;
-                for (int i = 0; !(i > 13); i++)
+                for (int i = 0; i <= 13; i++)
                 {
                     dgInTawseel.Columns[i].Visible = false;
                 }
@@ -278,27 +278,27 @@ namespace RestorantProgram
                 {
                     int rowIndex = dr.Index;
                     int columnIndex = dgInTawseel.CurrentCell.ColumnIndex;
-                    // shft is set from the radio buttons but is not written by either update.
-                    string shft = "كاش";
+                    // cash is set from the radio buttons but is not written by either update.
+                    string cash = "كاش";
                     if (rdCash.Checked)
                     {
-                        shft = rdCash.Text;
+                        cash = rdCash.Text;
                     }
                     if (rdKeyNet.Checked)
                     {
-                        shft = rdKeyNet.Text;
+                        cash = rdKeyNet.Text;
                     }
                     if (rdSite.Checked)
                     {
-                        shft = rdSite.Text;
+                        cash = rdSite.Text;
                     }
 
                     string hala = "مغلق";
                     string user = txtUser.Text;
                     // Cells 12 and 13 hold the driver name and id that are copied into talab. A
                     // null cell throws and ends the loop for the remaining rows.
-                    string dredeing = dgInTawseel.Rows[rowIndex].Cells[12].Value.ToString();
-                    int idDriving = Int32.Parse(dgInTawseel.Rows[rowIndex].Cells[13].Value.ToString());
+                    string driverName = dgInTawseel.Rows[rowIndex].Cells[12].Value.ToString();
+                    int driverId = Int32.Parse(dgInTawseel.Rows[rowIndex].Cells[13].Value.ToString());
                     int talabIndex = Int32.Parse(dgInTawseel.Rows[rowIndex].Cells[10].Value.ToString());
 
                     string sqlTalabOut = "UPDATE talab_out SET [hala] = @hala,[myuser] = @myuser WHERE id_talab = @id_talab";
@@ -310,8 +310,8 @@ namespace RestorantProgram
 
                     string sqlTalab = "UPDATE talab SET [deliver] = @deliver ,[id_deliver] = @id_deliver ,[hala] = @hala,[myuser] = @myuser WHERE id = @id_talab";
                     OleDbCommand cdTalab = new OleDbCommand(sqlTalab, con);
-                    cdTalab.Parameters.AddWithValue("@deliver", dredeing);
-                    cdTalab.Parameters.AddWithValue("@id_deliver", idDriving);
+                    cdTalab.Parameters.AddWithValue("@deliver", driverName);
+                    cdTalab.Parameters.AddWithValue("@id_deliver", driverId);
                     cdTalab.Parameters.AddWithValue("@hala", hala);
                     cdTalab.Parameters.AddWithValue("@myuser", user);
                     cdTalab.Parameters.AddWithValue("@id_talab", talabIndex);
